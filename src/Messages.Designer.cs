@@ -22,20 +22,14 @@ namespace ralnenix {
 
             if (doc.HasChildNodes)
             {
-                System.Xml.XmlNode node = doc.FirstChild;
-
-                Locale = node.InnerText.ToString();
-
-                Locale = Convert.ToString(Locale);
+                Locale = doc.FirstChild.InnerText;
             }
             else
             {
                 Locale = "1033";
             }
 
-            var locale = new System.Globalization.CultureInfo(Convert.ToInt32(Locale));
-
-            return locale;
+            return new System.Globalization.CultureInfo(Convert.ToInt32(Locale));
         }
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
