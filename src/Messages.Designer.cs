@@ -13,23 +13,23 @@ namespace ralnenix {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
 
-        private static System.Globalization.CultureInfo local_setup() {
+        private static System.Globalization.CultureInfo ReadLanguageFile() {
 
-            String Locale;
+            String lcid;
 
             var doc = new System.Xml.XmlDocument();
             doc.Load("language.xml");
 
             if (doc.HasChildNodes)
             {
-                Locale = doc.FirstChild.InnerText;
+                lcid = doc.FirstChild.InnerText;
             }
             else
             {
-                Locale = "1033";
+                lcid = "1033";
             }
 
-            return new System.Globalization.CultureInfo(Convert.ToInt32(Locale));
+            return new System.Globalization.CultureInfo(Convert.ToInt32(lcid));
         }
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
@@ -58,7 +58,7 @@ namespace ralnenix {
         internal static global::System.Globalization.CultureInfo Culture {
             get {
 
-                resourceCulture = local_setup();
+                resourceCulture = ReadLanguageFile();
 
                 return resourceCulture;
             }
